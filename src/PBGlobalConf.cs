@@ -1060,6 +1060,7 @@ namespace config {
         {
             get { return _guildWarMatchDays; }
         }
+        private bool ShouldSerializeguildWarMatchDays() { return guildWarMatchDays.Count > 0; }
 
         private System.Nullable<int> _guildWarMatchTime;
         [ProtoBuf.ProtoMember(66, IsRequired = false, Name=@"guildWarMatchTime", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
@@ -1105,6 +1106,7 @@ namespace config {
         {
             get { return _guildWarBattleBeginDays; }
         }
+        private bool ShouldSerializeguildWarBattleBeginDays() { return guildWarBattleBeginDays.Count > 0; }
 
         private System.Nullable<int> _guildWarBattleBeginTime;
         [ProtoBuf.ProtoMember(69, IsRequired = false, Name=@"guildWarBattleBeginTime", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
@@ -1132,6 +1134,7 @@ namespace config {
         {
             get { return _guildWarBattleOverDays; }
         }
+        private bool ShouldSerializeguildWarBattleOverDays() { return guildWarBattleOverDays.Count > 0; }
 
         private System.Nullable<int> _guildWarBattleOverTime;
         [ProtoBuf.ProtoMember(71, IsRequired = false, Name=@"guildWarBattleOverTime", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
@@ -1647,6 +1650,7 @@ namespace config {
         {
             get { return _glyphRecastItems; }
         }
+        private bool ShouldSerializeglyphRecastItems() { return glyphRecastItems.Count > 0; }
 
         private readonly System.Collections.Generic.List<int> _glyphRecastMojos = new System.Collections.Generic.List<int>();
         [ProtoBuf.ProtoMember(109, Name=@"glyphRecastMojos", DataFormat = ProtoBuf.DataFormat.TwosComplement, Options = ProtoBuf.MemberSerializationOptions.Packed)]
@@ -1654,6 +1658,7 @@ namespace config {
         {
             get { return _glyphRecastMojos; }
         }
+        private bool ShouldSerializeglyphRecastMojos() { return glyphRecastMojos.Count > 0; }
 
         private System.Nullable<int> _glyphMojoCost;
         [ProtoBuf.ProtoMember(110, IsRequired = false, Name=@"glyphMojoCost", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
