@@ -24,7 +24,7 @@ namespace config.Tests
 
         static byte[] Bytes(string hex)
         {
-            return hex.Length == 0 ? new byte[0] : hex.Split('-').Select(h => Convert.ToByte(h, 16)).ToArray();
+            return hex.Split('-').Select(h => Convert.ToByte(h, 16)).ToArray();
         }
 
         static string Hex(object value)
